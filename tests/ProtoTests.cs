@@ -71,12 +71,13 @@ public class ProtoTests
             messages.Where(m => m.GetOptions()?.MapEntry != true).SelectMany(m => WithNested(m.NestedTypes).Prepend(m));
 
         var files = new[] { RoomReflection.Descriptor, AudioFrameReflection.Descriptor, E2EeReflection.Descriptor };
-        foreach (var message in WithNested(files.SelectMany(f => f.MessageTypes)))
+        var messages = WithNested(files.SelectMany(f => f.MessageTypes)).ToList();
+        foreach (var message in messages)
         {
             Assert.Equal(message.Name, message.ClrType.Name);
             Assert.Same(message, message.Parser.ParseFrom(ByteString.Empty).Descriptor);
         }
-        foreach (var enumType in files.SelectMany(f => f.EnumTypes.Concat(WithNested(f.MessageTypes).SelectMany(m => m.EnumTypes))))
+        foreach (var enumType in files.SelectMany(f => f.EnumTypes).Concat(messages.SelectMany(m => m.EnumTypes)))
             Assert.Equal(enumType.Name, enumType.ClrType.Name);
     }
 
