@@ -1,3 +1,4 @@
+using System.Reflection;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using SelvaTo.Proto;
@@ -86,5 +87,18 @@ public class ProtoTests
     {
         Assert.Throws<InvalidProtocolBufferException>(() => JsonParser.Default.Parse<E2eeOptions>("{\"encryptionType\":\"ROT13\"}"));
         Assert.Throws<InvalidProtocolBufferException>(() => JsonParser.Default.Parse<ConnectRequest>("{\"url\":\"ws://localhost\",\"colour\":1}"));
+    }
+
+    [Fact]
+    public void RoundTripExampleFindsANestedMessageByItsDottedName()
+    {
+        var output = new StringWriter();
+        Console.SetIn(new StringReader("{\"streamId\":\"s\",\"textHeader\":{\"operationType\":\"UPDATE\"}}"));
+        Console.SetOut(output);
+
+        var exitCode = Assembly.Load("ProtoRoundTrip").EntryPoint!.Invoke(null, new object[] { new[] { "DataStream.Header" } });
+
+        Assert.Equal(0, exitCode);
+        Assert.Contains("\"textHeader\": { \"operationType\": \"UPDATE\" }", output.ToString());
     }
 }

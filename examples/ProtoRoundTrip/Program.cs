@@ -11,9 +11,13 @@ if (args.Length != 1)
     return 2;
 }
 
+// A nested message goes by its dotted name (DataStream.Header); FindTypeByName finds top-level ones only.
+var path = args[0].Split('.');
 var descriptor = new[] { RoomReflection.Descriptor, AudioFrameReflection.Descriptor, E2EeReflection.Descriptor }
-    .Select(file => file.FindTypeByName<MessageDescriptor>(args[0]))
+    .Select(file => file.FindTypeByName<MessageDescriptor>(path[0]))
     .FirstOrDefault(found => found != null);
+foreach (var nested in path.Skip(1))
+    descriptor = descriptor?.FindDescriptor<MessageDescriptor>(nested);
 if (descriptor == null)
 {
     Console.Error.WriteLine($"error: no message named '{args[0]}' in room.proto, audio_frame.proto or e2ee.proto");
