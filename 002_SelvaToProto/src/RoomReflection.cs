@@ -2,7 +2,6 @@
 #region Designer generated code
 
 using pbr = global::Google.Protobuf.Reflection;
-using sys = global::System;
 
 namespace SelvaTo.Proto {
 
