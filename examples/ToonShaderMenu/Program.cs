@@ -18,7 +18,7 @@ foreach (var (type, menu) in components)
 
 foreach (var (type, _) in components)
 {
-    var component = (MonoBehaviour)Activator.CreateInstance(type)!;
+    var component = Activator.CreateInstance(type);
     Console.WriteLine($"Added {type.Name}");
     foreach (var message in new[] { "Start", "Update" })
     {
